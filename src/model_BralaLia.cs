@@ -45,6 +45,32 @@ namespace BralaLia.VELRENOR.Platform
 		public virtual ICollection<SMS_InStockDetail> SMS_InStockDetail { get; set; } = new List<SMS_InStockDetail>();
 	}
 
+	public class SMS_InStockDetail
+	{
+		public System.Guid Id { get; set; }
+		public System.Guid InStockId { get; set; }
+		public int LineId { get; set; }
+		public System.Guid ItemId { get; set; }
+		public string ItemNo { get; set; }
+		public string ItemName { get; set; }
+		public decimal Qty { get; set; }
+		public string Unit { get; set; }
+		public decimal Price { get; set; }
+		public decimal Amt { get; set; }
+		public System.Guid? WHId { get; set; }
+		public string Notes { get; set; }
+		public decimal NumInUnit { get; set; }
+		public decimal StockQty { get; set; }
+		public string StockUnit { get; set; }
+		public string CreateUser { get; set; }
+		public System.DateTime CreateDate { get; set; }
+		public string ModifyUser { get; set; }
+		public System.DateTime ModifyDate { get; set; }
+
+		public virtual SMS_InStock InStock { get; set; }
+		public virtual BralaLia.VELRENOR.Platform.BAS_WH WH { get; set; }
+	}
+
 	/// <summary>
 	/// Receipt type list, scoped per company by CompNo. Enabled lets a type be hidden without
 	/// deleting it, so existing documents that name it keep their TypeName.
@@ -208,6 +234,32 @@ namespace BralaLia.VELRENOR.Platform
 		public virtual ICollection<SMS_OutStockDetail> SMS_OutStockDetail { get; set; } = new List<SMS_OutStockDetail>();
 	}
 
+	public class SMS_OutStockDetail
+	{
+		public System.Guid Id { get; set; }
+		public System.Guid OutStockId { get; set; }
+		public int LineId { get; set; }
+		public System.Guid ItemId { get; set; }
+		public string ItemNo { get; set; }
+		public string ItemName { get; set; }
+		public decimal Qty { get; set; }
+		public string Unit { get; set; }
+		public decimal Price { get; set; }
+		public decimal Amt { get; set; }
+		public System.Guid? WHId { get; set; }
+		public string Notes { get; set; }
+		public decimal NumInUnit { get; set; }
+		public decimal StockQty { get; set; }
+		public string StockUnit { get; set; }
+		public string CreateUser { get; set; }
+		public System.DateTime CreateDate { get; set; }
+		public string ModifyUser { get; set; }
+		public System.DateTime ModifyDate { get; set; }
+
+		public virtual SMS_OutStock OutStock { get; set; }
+		public virtual BralaLia.VELRENOR.Platform.BAS_WH WH { get; set; }
+	}
+
 	public class SMS_OutType
 	{
 		public System.Guid Id { get; set; }
@@ -288,6 +340,34 @@ namespace BralaLia.VELRENOR.Platform
 		public virtual ICollection<SMS_StockTransferDetail> SMS_StockTransferDetail { get; set; } = new List<SMS_StockTransferDetail>();
 	}
 
+	public class SMS_StockTransferDetail
+	{
+		public System.Guid Id { get; set; }
+		public System.Guid StockTransferId { get; set; }
+		public int LineId { get; set; }
+		public System.Guid ItemId { get; set; }
+		public string ItemNo { get; set; }
+		public string ItemName { get; set; }
+		public decimal Qty { get; set; }
+		public string Unit { get; set; }
+		public decimal Price { get; set; }
+		public decimal Amt { get; set; }
+		public System.Guid? FWHId { get; set; }
+		public System.Guid? WHId { get; set; }
+		public string Notes { get; set; }
+		public decimal NumInUnit { get; set; }
+		public decimal StockQty { get; set; }
+		public string StockUnit { get; set; }
+		public string CreateUser { get; set; }
+		public System.DateTime CreateDate { get; set; }
+		public string ModifyUser { get; set; }
+		public System.DateTime ModifyDate { get; set; }
+
+		public virtual SMS_StockTransfer StockTransfer { get; set; }
+		public virtual BralaLia.VELRENOR.Platform.BAS_WH FWH { get; set; }
+		public virtual BralaLia.VELRENOR.Platform.BAS_WH WH { get; set; }
+	}
+
 	public class SMS_TransferType
 	{
 		public System.Guid Id { get; set; }
@@ -317,5 +397,12 @@ namespace BralaLia.VELRENOR.Platform
 		public string UserAgent { get; set; }
 		public string Result { get; set; }
 		public string FailReason { get; set; }
+	}
+
+	public class SYS_UserFunction
+	{
+		public System.Guid Id { get; set; }
+		public System.Guid UserId { get; set; }
+		public string FunctionCode { get; set; }
 	}
 }

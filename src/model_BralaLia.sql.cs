@@ -1,5 +1,16 @@
 namespace BralaLia.VELRENOR.Platform
 {
+	public interface IView_DrugInventoryMonthly
+	{
+		string InventoryUnit { get; set; }
+		int InventoryPeriodDays { get; set; }
+		string InventoryMonth { get; set; }
+		string BuyoutConsignment { get; set; }
+		decimal? CurrentMonthReceive { get; set; }
+		decimal? TotalMonthlyUsage { get; set; }
+		decimal? CurrentMonthBalance { get; set; }
+	}
+
 	/// <summary>
 	/// Monthly drug inventory view row. The three view classes share one interface and identical
 	/// fields, so code can read any of them the same way.
