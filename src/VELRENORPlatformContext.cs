@@ -93,8 +93,8 @@ namespace BralaLia.VELRENOR.Platform
         public virtual DbSet<SYS_UserFunction> SYS_UserFunction { get; set; }
         /// <summary>
         /// These four sets are named after database views, so rows read through them reflect
-        /// whatever the view computes; inserts or updates through them depend on the view accepting
-        /// writes, and SaveChanges does not make that check beforehand.
+        /// whatever the view computes; they are mapped without a key, so they are read only and
+        /// Entity Framework refuses to track, insert or update rows through them.
         /// </summary>
         public virtual DbSet<View_DrugInventoryMonthly> View_DrugInventoryMonthly { get; set; }
         public virtual DbSet<View_DrugInventoryMonthly_Buy> View_DrugInventoryMonthly_Buy { get; set; }

@@ -30,4 +30,23 @@ public class DocumentRuleTests : DatabaseTest
         using var check = NewContext();
         Assert.Empty(check.PUS_OrderDetail);
     }
+
+    [Fact]
+    public void Deleting_a_currency_in_use_is_refused_and_keeps_what_uses_it()
+    {
+        Save(new APS_AP { DocNo = "AP-1", DocCurr = Currency("AP-DOC"), MainCurr = Currency("AP-MAIN") },
+            new PUS_Order { DocNo = "PO-1", DocCurr = Currency("PO-DOC"), MainCurr = Currency("PO-MAIN") },
+            new PUS_Stock { DocNo = "GR-1", DocCurr = Currency("GR-DOC"), MainCurr = Currency("GR-MAIN") },
+            new BAS_BP { BPNo = "S001", Curr = Currency("BP") });
+
+        foreach (var code in new[] { "AP-DOC", "AP-MAIN", "PO-DOC", "PO-MAIN", "GR-DOC", "GR-MAIN", "BP" })
+        {
+            using var db = NewContext();
+            db.BAS_Currency.Remove(db.BAS_Currency.Single(c => c.CurrCode == code));
+            Assert.Throws<DbUpdateException>(() => db.SaveChanges());
+        }
+
+        using var check = NewContext();
+        Assert.Equal((1, 1, 1, 1, 7), (check.APS_AP.Count(), check.PUS_Order.Count(), check.PUS_Stock.Count(), check.BAS_BP.Count(), check.BAS_Currency.Count()));
+    }
 }
